@@ -1,3 +1,10 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM 关系源元数据
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "NoteInfoUserInfo", "NoteInfo", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Pelvodex.Mellemex.Domain.NoteInfo), "UserInfo", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Pelvodex.Mellemex.Domain.UserInfo), true)]
+
+#endregion
+
 namespace Pelvodex.Mellemex.Domain
 {
     #region Context和容器
