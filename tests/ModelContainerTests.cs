@@ -27,6 +27,25 @@ public class ModelContainerTests
     }
 
     [Fact]
+    public void TheThreeConstructorsReachTheSameData()
+    {
+        string connection = FreshDatabase("tests.db");
+        using (var context = new ModelContainer())
+        {
+            context.AddToUserInfo(new UserInfo { UserName = "ann", IsDel = "0" });
+            context.SaveChanges();
+        }
+        using (var context = new ModelContainer(connection))
+            Assert.Equal("ann", context.UserInfo.Single().UserName);
+        using (var entityConnection = new EntityConnection(connection))
+        {
+            entityConnection.Open();
+            using (var context = new ModelContainer(entityConnection))
+                Assert.Equal("ann", context.UserInfo.Single().UserName);
+        }
+    }
+
+    [Fact]
     public void UsersGetTheirIdFromTheDatabaseAndAreReadBackByName()
     {
         FreshDatabase("tests.db");
@@ -46,6 +65,110 @@ public class ModelContainerTests
             Assert.Equal(annId, ann.ID);
             Assert.Equal("2026-12-13", ann.CerateTime);
             Assert.Equal(2, context.UserInfo.Select(u => u.ID).Distinct().Count());
+        }
+    }
+
+    [Fact]
+    public void NotesAreSavedAndReadBackByTitleAndByIsDel()
+    {
+        string connection = FreshDatabase("notes.db");
+        using (var context = new ModelContainer(connection))
+        {
+            context.AddToOrderInfo(Note("first", "0"));
+            context.OrderInfo.AddObject(Note("second", "1"));
+            context.SaveChanges();
+        }
+        using (var context = new ModelContainer(connection))
+        {
+            var first = context.OrderInfo.Where(n => n.Title == "first").Single();
+            Assert.Equal("content of first", first.Content);
+            Assert.NotEqual(0, first.ID);
+            Assert.Equal("second", context.OrderInfo.Where(n => n.IsDel == "1").Single().Title);
+        }
+    }
+
+    [Fact]
+    public void ANotesUserAndAUsersNotesLoadLazily()
+    {
+        string connection = FreshDatabase("links.db");
+        int annId;
+        using (var context = new ModelContainer(connection))
+        {
+            var ann = new UserInfo { UserName = "ann", IsDel = "0" };
+            var first = Note("first", "0");
+            first.UserInfo = ann;
+            context.AddToOrderInfo(first);
+            context.SaveChanges();
+            annId = ann.ID;
+            var second = Note("second", "0");
+            second.UserInfoID = annId;
+            context.AddToOrderInfo(second);
+            context.SaveChanges();
+        }
+        using (var context = new ModelContainer(connection))
+        {
+            var first = context.OrderInfo.Where(n => n.Title == "first").Single();
+            Assert.Equal(annId, first.UserInfoID);
+            Assert.Equal("ann", first.UserInfo.UserName);
+            Assert.True(first.UserInfoReference.IsLoaded);
+        }
+        using (var context = new ModelContainer(connection))
+        {
+            var ann = context.UserInfo.Single();
+            Assert.Equal(new[] { "first", "second" }, ann.NoteInfo.Select(n => n.Title).OrderBy(t => t));
+        }
+    }
+
+    [Fact]
+    public void RequiredFieldsRefuseNullAndTheOthersTakeIt()
+    {
+        var note = Note("title", "0");
+        Assert.Throws<ConstraintException>(() => note.Title = null);
+        Assert.Throws<ConstraintException>(() => note.Content = null);
+        Assert.Throws<ConstraintException>(() => note.CreateTime = null);
+        Assert.Throws<ConstraintException>(() => note.IsDel = null);
+        Assert.Throws<ConstraintException>(() => new UserInfo().IsDel = null);
+        Assert.Throws<ConstraintException>(() => NoteInfo.CreateNoteInfo(0, null, "content", "2026-12-13", "0", 0, 0, 0));
+
+        string connection = FreshDatabase("nulls.db");
+        using (var context = new ModelContainer(connection))
+        {
+            context.AddToUserInfo(UserInfo.CreateUserInfo(0, null, null, "0"));
+            context.SaveChanges();
+        }
+        using (var context = new ModelContainer(connection))
+        {
+            var user = context.UserInfo.Single();
+            Assert.Null(user.UserName);
+            Assert.Null(user.CerateTime);
+            Assert.Null(user.NoteInfoID);
+        }
+    }
+
+    [Fact]
+    public void EditedRowsChangeAndDeletedRowsAreGone()
+    {
+        string connection = FreshDatabase("edits.db");
+        using (var context = new ModelContainer(connection))
+        {
+            var ann = new UserInfo { UserName = "ann", IsDel = "0" };
+            Note("kept", "0").UserInfo = ann;
+            Note("gone", "0").UserInfo = ann;
+            context.AddToUserInfo(ann);
+            context.SaveChanges();
+        }
+        using (var context = new ModelContainer(connection))
+        {
+            var ann = context.UserInfo.Single();
+            ann.UserName = "anne";
+            ann.NoteInfo.Single(n => n.Title == "kept").Content = "edited";
+            context.DeleteObject(ann.NoteInfo.Single(n => n.Title == "gone"));
+            context.SaveChanges();
+        }
+        using (var context = new ModelContainer(connection))
+        {
+            Assert.Equal("edited", context.OrderInfo.Single().Content);
+            Assert.Equal("anne", context.UserInfo.Single().UserName);
         }
     }
 }
